@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class ItemSpawner : MonoBehaviour
+{
+    /// <summary>
+    /// Static handle that stays null until assigned, so callers must check or wait for setup.
+    /// </summary>
+    public static ItemSpawner Instance;
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class OilBarrel : ItemBehaviour
+{
+    public override void ActivateItem(GameObject target)
+    {
+        // Only forwards to the base call, which does nothing here.
+        base.ActivateItem(target);
+    }
+}
