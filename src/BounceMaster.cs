@@ -7,4 +7,9 @@ public class BounceMaster : MonoBehaviour
     /// must not read it before then.
     /// </summary>
     public static BounceMaster Instance;
+
+    void Awake()
+    {
+        Instance = this;
+    }
 }

@@ -6,4 +6,9 @@ public class ItemSpawner : MonoBehaviour
     /// Static handle that stays null until assigned, so callers must check or wait for setup.
     /// </summary>
     public static ItemSpawner Instance;
+
+    void Awake()
+    {
+        Instance = this;
+    }
 }

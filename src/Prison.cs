@@ -4,7 +4,7 @@ public class Prison : ItemBehaviour
 {
     public override void ActivateItem(GameObject target)
     {
-        // Only forwards to the base call; the hasPrison flag is never set here.
         base.ActivateItem(target);
+        target.GetComponent<PlayerEffectsManager>().hasPrison = true;
     }
 }

@@ -9,4 +9,9 @@ public class ScoreMaster : MonoBehaviour
     /// </summary>
     [HideInInspector] public float p1Score;
     [HideInInspector] public float p2Score;
+
+    void Awake()
+    {
+        Instance = this;
+    }
 }

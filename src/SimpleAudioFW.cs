@@ -6,4 +6,9 @@ public class SimpleAudioFW : MonoBehaviour
     /// Static handle that is null until assigned; callers must not assume audio exists before that.
     /// </summary>
     public static SimpleAudioFW Instance;
+
+    void Awake()
+    {
+        Instance = this;
+    }
 }

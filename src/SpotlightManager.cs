@@ -8,4 +8,9 @@ public class SpotlightManager : MonoBehaviour
     /// Holds an x and y extent; its meaning depends on whatever code reads it.
     /// </summary>
     public Vector2 boundaries;
+
+    void Awake()
+    {
+        Instance = this;
+    }
 }

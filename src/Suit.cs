@@ -4,7 +4,7 @@ public class Suit : ItemBehaviour
 {
     public override void ActivateItem(GameObject target)
     {
-        // Only forwards to the base call; the hasSuit flag is never set here.
         base.ActivateItem(target);
+        target.GetComponent<PlayerEffectsManager>().hasSuit = true;
     }
 }
